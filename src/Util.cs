@@ -1,0 +1,92 @@
+using System;
+using System.Windows.Forms;
+using System.Net.NetworkInformation;
+using System.Media;
+
+namespace torvovex
+{
+    public static class Util
+    {
+        public static void PlaySound(string f)
+        {
+            try
+            {
+                SoundPlayer sp = new SoundPlayer(Application.StartupPath + "\\music\\" + f);
+                sp.Play();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// The password is blanked only for the write to disk, then restored, so the running
+        /// session keeps it even when SavePwd is off.
+        /// </summary>
+        public static void SaveSetting()
+        {
+            string p = Settings.Default.Pwd;
+
+            if (!Settings.Default.SavePwd)
+            {
+                Settings.Default.Pwd = "";
+            }
+
+            Settings.Default.Save();
+
+            Settings.Default.Pwd = p;
+        }
+
+        public static string GetMachine()
+        {
+            NetworkInterface[] NetCards = NetworkInterface.GetAllNetworkInterfaces();
+
+            if (NetCards.Length == 0)
+            {
+                MessageBox.Show("找不到网卡，无法继续。");
+                return null;
+            }
+
+            byte[] ips;
+
+            // The first interface with a non-empty hardware address wins; its bytes in Base64 form
+            // the ID.
+            foreach (NetworkInterface NetCard in NetCards)
+            {
+                ips = NetCard.GetPhysicalAddress().GetAddressBytes();
+                if (ips.Length > 0)
+                {
+                    return Convert.ToBase64String(ips);                    
+                }
+            }
+
+            MessageBox.Show("请先联网。");
+            return null;
+        }
+
+        /// <summary>
+        /// Takes 7 bits per byte, lowest group first, while the high bit is set, leaving i past the
+        /// last byte. Bytes 0x96 0x01 give 0x16 | (1 &lt;&lt; 7) = 150.
+        /// </summary>
+        public static int Read7BitEncodedInt(byte[] b, ref int i)
+        {
+            byte num2;
+            int num = 0;
+            int num3 = 0;
+            do
+            {
+                // A fifth byte that still flags more is rejected, so at most five bytes are read.
+                if (num3 == 0x23)
+                {
+                    throw new FormatException("格式错误");
+                }
+                num2 = b[i++];
+                num |= (num2 & 0x7f) << num3;
+                num3 += 7;
+            }
+            while ((num2 & 0x80) != 0);
+            return num;
+        }
+    }
+}
