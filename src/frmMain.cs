@@ -167,7 +167,7 @@ namespace torvovex
             Invoke(new Action(() =>
             {
                 string sound = torvovex.Settings.Default.PopSound;
-                if (!string.IsNullOrEmpty(sound))
+                if (string.IsNullOrEmpty(sound))
                 {
                     string[] musics = frmConfig.GetMusic();
                     if (musics.Length > 0)
