@@ -15,6 +15,19 @@ namespace torvovex
             }
         }
 
+        /// <summary>
+        /// Mono writes a setting that still holds its default as empty, which reads back as "" at
+        /// the next start; setting each to its own value first has it written.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty p in Properties)
+            {
+                this[p.Name] = this[p.Name];
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Usr

@@ -143,7 +143,15 @@ namespace torvovex
 
         private void picQQ_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("tencent://message/?uin=" + loginResult.gQQ);
+            try
+            {
+                System.Diagnostics.Process.Start("tencent://message/?uin=" + loginResult.gQQ);
+            }
+            catch (Win32Exception)
+            {
+                // Mono's shell execute never hands a link on to xdg-open, so it is called by name.
+                System.Diagnostics.Process.Start("xdg-open", "tencent://message/?uin=" + loginResult.gQQ);
+            }
         }
 
         private void Timer1_Tick(object sender, EventArgs e)

@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -111,6 +113,31 @@ namespace torvovex.Tests
             var popup = Closing(() => Click(frm, "lnkWe_LinkClicked"));
             Assert.Equal("关于我们", popup.Text);
             Assert.StartsWith(Url + "do.aspx?action=get_cfg&fld=about&sid=", UrlOf(popup, "web"));
+        }
+
+        [Fact]
+        public void QQPictureOpensTheServiceQQ()
+        {
+            var frm = new frmMain(SignIn());
+            // An xdg-open of the test's own, first on PATH, that writes down the link it is given.
+            string dir = Path.Combine(Path.GetTempPath(), "torvovex-qq-" + Guid.NewGuid().ToString("N"));
+            string link = Path.Combine(dir, "link");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + link + "\n");
+            Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                Click(frm, "picQQ_Click");
+                Pump(5000, () => File.Exists(link) && File.ReadAllText(link) != "");
+                Assert.Equal("tencent://message/?uin=800012345\n", File.ReadAllText(link));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Windows.Forms;
 using Xunit;
@@ -46,6 +47,20 @@ namespace torvovex.Tests
             Settings.Default.SavePwd = true;
             Util.SaveSetting();
             Assert.Equal("secret", new Settings().Pwd);
+        }
+
+        [Fact]
+        public void SettingsOfAFirstStartReadBackAfterARestart()
+        {
+            // A first start: no settings file yet.
+            foreach (string f in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories))
+                if (f.Contains("torvovex.Tests")) File.Delete(f);
+            var first = new Settings();
+            first.Usr = "demo";
+            first.Save();
+            var next = new Settings();
+            Assert.Equal("http://127.0.0.1:8087/", next.ServerUrl);
+            Assert.Equal(0, next.CloseMode);
         }
 
         [Fact]
