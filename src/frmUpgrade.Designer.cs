@@ -21,7 +21,6 @@ namespace torvovex
             // 
             // lstTypes
             // 
-            this.lstTypes.ItemHeight = 16;
             this.lstTypes.Location = new System.Drawing.Point(20, 20);
             this.lstTypes.Name = "lstTypes";
             this.lstTypes.Size = new System.Drawing.Size(260, 148);
