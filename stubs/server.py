@@ -118,7 +118,8 @@ class Handler(BaseHTTPRequestHandler):
                           str(data["chkSec"]), u["due"] + " 00:00:00" if u["due"] else "", last])
 
     def act_logout(self, data):
-        for sid in [s for s, n in sessions.items() if n == self.user(data)[0]]:
+        name = self.user(data)[0]
+        for sid in [s for s, n in sessions.items() if n == name]:
             del sessions[sid]
         return ""
 

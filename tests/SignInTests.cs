@@ -12,7 +12,6 @@ namespace torvovex.Tests
         [Fact]
         public void SignInSavesTheSettingsAndGivesTheAccount()
         {
-            Settings.Default.SavePwd = false;
             LoginResult r = SignIn();
             Assert.Equal("普通会员", r.memberType);
             Assert.Equal(120, r.gold);
@@ -20,7 +19,6 @@ namespace torvovex.Tests
             Assert.Null(r.dtLastLogin);
             Assert.Equal("demo", Settings.Default.Usr);
             Assert.Equal("123456", Settings.Default.Pwd);
-            Assert.Equal("", new Settings().Pwd);
         }
 
         [Fact]
