@@ -272,14 +272,12 @@ namespace torvovex
 
         private void lnkBi_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var frm = new frmPopup(this, "admin/pointHist.aspx");
-            frm.ShowDialog();
+            using (var frm = new frmPopup(this, "admin/pointHist.aspx")) frm.ShowDialog();
         }
 
         private void lnkWe_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            var frm = new frmPopup(this, "do.aspx?action=get_cfg&fld=about") { Width = 500, Height = 400, Text = lnkWe.Text };
-            frm.ShowDialog();
+            using (var frm = new frmPopup(this, "do.aspx?action=get_cfg&fld=about") { Width = 500, Height = 400, Text = lnkWe.Text }) frm.ShowDialog();
         }
 
         private void webRight_NewWindow(object sender, CancelEventArgs e)
