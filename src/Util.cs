@@ -71,22 +71,22 @@ namespace torvovex
         /// </summary>
         public static int Read7BitEncodedInt(byte[] b, ref int i)
         {
-            byte num2;
-            int num = 0;
-            int num3 = 0;
+            byte current;
+            int result = 0;
+            int shift = 0;
             do
             {
                 // A fifth byte that still flags more is rejected, so at most five bytes are read.
-                if (num3 == 0x23)
+                if (shift == 0x23)
                 {
                     throw new FormatException("格式错误");
                 }
-                num2 = b[i++];
-                num |= (num2 & 0x7f) << num3;
-                num3 += 7;
+                current = b[i++];
+                result |= (current & 0x7f) << shift;
+                shift += 7;
             }
-            while ((num2 & 0x80) != 0);
-            return num;
+            while ((current & 0x80) != 0);
+            return result;
         }
     }
 }
