@@ -48,16 +48,14 @@ namespace torvovex
                 return null;
             }
 
-            byte[] ips;
-
             // The first interface with a non-empty hardware address wins; its bytes in Base64 form
             // the ID.
             foreach (NetworkInterface NetCard in NetCards)
             {
-                ips = NetCard.GetPhysicalAddress().GetAddressBytes();
-                if (ips.Length > 0)
+                byte[] mac = NetCard.GetPhysicalAddress().GetAddressBytes();
+                if (mac.Length > 0)
                 {
-                    return Convert.ToBase64String(ips);                    
+                    return Convert.ToBase64String(mac);
                 }
             }
 
