@@ -394,7 +394,7 @@ namespace torvovex
             this.webTCZZ.Size = new System.Drawing.Size(688, 600);
             this.webTCZZ.TabIndex = 0;
             this.webTCZZ.Url = new System.Uri("", System.UriKind.Relative);
-            this.webTCZZ.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webBrowser3_DocumentCompleted);
+            this.webTCZZ.DocumentCompleted += new System.Windows.Forms.WebBrowserDocumentCompletedEventHandler(this.webTCZZ_DocumentCompleted);
             // 
             // dpyc
             // 

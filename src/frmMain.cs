@@ -87,7 +87,7 @@ namespace torvovex
             lnkBi.Text = string.Format("金币{0}，银币{1}", gold, silver);
         }
 
-        private void webBrowser3_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        private void webTCZZ_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
         }
 
