@@ -25,7 +25,7 @@ namespace torvovex
         /// <summary>
         /// A 1 px vertical step that is subtracted to move the notice upward.
         /// </summary>
-        private Size Height1 = new System.Drawing.Size(0, 1);
+        private Size Height1 = new Size(0, 1);
         public static frmMain Me;
 
         public frmMain(LoginResult loginResult)
@@ -95,18 +95,18 @@ namespace torvovex
         {
             // CloseMode 1 hides the form to the tray, 2 exits, and any other value asks. Answering
             // "No" falls through to exit.
-            switch (torvovex.Settings.Default.CloseMode)
+            switch (Settings.Default.CloseMode)
             {
                 default:
                     switch (MessageBox.Show("如需最小化到托盘，请选“是”\n如需退出，请选“否”\n" +
                         "如果不想看到此提示，请在系统设置中设置。", "系统提示", MessageBoxButtons.YesNoCancel))
                     {
-                        case System.Windows.Forms.DialogResult.No:
+                        case DialogResult.No:
                             break;
-                        case System.Windows.Forms.DialogResult.Cancel:
+                        case DialogResult.Cancel:
                             e.Cancel = true;
                             return;
-                        case System.Windows.Forms.DialogResult.Yes:
+                        case DialogResult.Yes:
                             e.Cancel = true;
                             Visible = false;
                             notifyIcon1.Visible = true;
@@ -145,12 +145,12 @@ namespace torvovex
         {
             try
             {
-                System.Diagnostics.Process.Start("tencent://message/?uin=" + loginResult.gQQ);
+                Process.Start("tencent://message/?uin=" + loginResult.gQQ);
             }
             catch (Win32Exception)
             {
                 // Mono's shell execute never hands a link on to xdg-open, so it is called by name.
-                System.Diagnostics.Process.Start("xdg-open", "tencent://message/?uin=" + loginResult.gQQ);
+                Process.Start("xdg-open", "tencent://message/?uin=" + loginResult.gQQ);
             }
         }
 
@@ -174,7 +174,7 @@ namespace torvovex
             // thread via Invoke, because this method is called from the polling worker thread.
             Invoke(new Action(() =>
             {
-                string sound = torvovex.Settings.Default.PopSound;
+                string sound = Settings.Default.PopSound;
                 if (string.IsNullOrEmpty(sound))
                 {
                     string[] musics = frmConfig.GetMusic();
@@ -187,7 +187,7 @@ namespace torvovex
                 }
                 var fp = new frmPopup(this,
                     id[0] == 'S' ? ("StockHist2.aspx?id=" + id.Substring(1)) : ("ThreadEdit.aspx?ro=1&id=" + id),
-                    torvovex.Settings.Default.AutoClose);
+                    Settings.Default.AutoClose);
                 // Popups are chained: while more items are queued, closing this one shows the
                 // next, so only one popup is on screen at a time.
                 if (Latest.Count > 0)
@@ -200,7 +200,7 @@ namespace torvovex
                 fp.StartPosition = FormStartPosition.Manual;
                 fp.TopMost = true;
                 fp.Size = new Size(300, 360);
-                var r = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
+                var r = Screen.PrimaryScreen.WorkingArea;
                 fp.Left = r.Width - fp.Width;
                 fp.Top = r.Height;
                 fp.Show(this);
@@ -216,7 +216,7 @@ namespace torvovex
             ));
         }
 
-        private void PMDSet(System.Drawing.Point p)
+        private void PMDSet(Point p)
         {
             lnkPMD.Invoke(new Action(() =>
                 {
